@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>The stand-in server from stubs/, started fresh from its seed for each test.</summary>
+    public sealed class StandInServer : IDisposable
+    {
+        private const string Address = "http://127.0.0.1:18480/";
+        private readonly Process process;
+        private readonly List<string> lines = new List<string>();
+
+        public StandInServer()
+        {
+            process = Process.Start(new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Server.exe"))
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            process.OutputDataReceived += (sender, e) => { lock (lines) lines.Add(e.Data); };
+            process.BeginOutputReadLine();
+            Wait.Until(() => Lines.Contains("ready"), "the server did not start");
+        }
+
+        /// <summary>What the server wrote: one line for each webhook call.</summary>
+        public string[] Lines { get { lock (lines) return lines.ToArray(); } }
+
+        public string Get(string path)
+        {
+            using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+                return client.DownloadString(Address + path + ".json");
+        }
+
+        public void Put(string path, string json)
+        {
+            using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+                client.UploadString(Address + path + ".json", "PUT", json);
+        }
+
+        public void Dispose()
+        {
+            if (!process.HasExited)
+                process.Kill();
+            process.WaitForExit();
+        }
+    }
+
+    public static class Wait
+    {
+        public static void Until(Func<bool> condition, string failure, int seconds = 20)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.Elapsed.TotalSeconds > seconds)
+                    throw new TimeoutException(failure);
+                Thread.Sleep(50);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Runs a program's first form on its own UI thread, as the program's Main does, and works its
+    /// controls the way a user would: every call is marshalled onto the UI thread.
+    /// </summary>
+    public sealed class Ui : IDisposable
+    {
+        private readonly Form root;
+        private readonly Thread thread;
+
+        public Ui(Func<Form> create)
+        {
+            Form form = null;
+            ManualResetEventSlim shown = new ManualResetEventSlim();
+            thread = new Thread(() =>
+            {
+                form = create();
+                form.Shown += (sender, e) => shown.Set();
+                Application.Run(form);
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(shown.Wait(30000), "the form was not shown");
+            root = form;
+        }
+
+        public T Call<T>(Func<T> function) => (T)root.Invoke(function);
+
+        public void Do(Action action) => root.Invoke(action);
+
+        /// <summary>Starts an action that may open a modal dialog, without waiting for it.</summary>
+        public void Post(Action action) => root.BeginInvoke(action);
+
+        public T Find<T>() where T : Form => Call(() => Application.OpenForms.OfType<T>().FirstOrDefault());
+
+        /// <summary>
+        /// Waits for an open message dialog, presses the named button on it, and returns the text
+        /// it showed.
+        /// </summary>
+        public string Answer(string button)
+        {
+            Form dialog = null;
+            Wait.Until(() => (dialog = Call(() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal))) != null, "no dialog opened");
+            return (string)dialog.Invoke(new Func<string>(() =>
+            {
+                Control[] controls = All(dialog).ToArray();
+                controls.OfType<Button>().Single(control => control.Text == button).PerformClick();
+                return controls.OfType<Label>().Single().Text;
+            }));
+        }
+
+        public bool DialogOpen => Call(() => Application.OpenForms.Cast<Form>().Any(form => form.Modal));
+
+        private static IEnumerable<Control> All(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(All(child)));
+
+        /// <summary>Reads one of a form's private controls or fields.</summary>
+        public static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        public void Dispose()
+        {
+            if (thread.IsAlive)
+                Do(() => root.Close());
+            thread.Join(10000);
+        }
+    }
+}
