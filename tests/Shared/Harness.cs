@@ -68,36 +68,39 @@ namespace Tests
     }
 
     /// <summary>
-    /// Runs a program's first form on its own UI thread, as the program's Main does, and works its
-    /// controls the way a user would: every call is marshalled onto the UI thread.
+    /// Shows a program's first form on the one UI thread of the test run (Mono's WinForms posts
+    /// async continuations to the first UI thread only), and works its controls the way a user
+    /// would: every call is marshalled onto that thread.
     /// </summary>
     public sealed class Ui : IDisposable
     {
-        private readonly Form root;
-        private readonly Thread thread;
+        private static readonly Control pump = StartPump();
 
-        public Ui(Func<Form> create)
+        private static Control StartPump()
         {
-            Form form = null;
-            ManualResetEventSlim shown = new ManualResetEventSlim();
-            thread = new Thread(() =>
+            Control control = null;
+            ManualResetEventSlim ready = new ManualResetEventSlim();
+            Thread thread = new Thread(() =>
             {
-                form = create();
-                form.Shown += (sender, e) => shown.Set();
-                Application.Run(form);
-            });
+                control = new Control();
+                control.CreateControl();
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            Assert.True(shown.Wait(30000), "the form was not shown");
-            root = form;
+            ready.Wait();
+            return control;
         }
 
-        public T Call<T>(Func<T> function) => (T)root.Invoke(function);
+        public Ui(Func<Form> create) => Do(() => create().Show());
 
-        public void Do(Action action) => root.Invoke(action);
+        public T Call<T>(Func<T> function) => (T)pump.Invoke(function);
+
+        public void Do(Action action) => pump.Invoke(action);
 
         /// <summary>Starts an action that may open a modal dialog, without waiting for it.</summary>
-        public void Post(Action action) => root.BeginInvoke(action);
+        public void Post(Action action) => pump.BeginInvoke(action);
 
         public T Find<T>() where T : Form => Call(() => Application.OpenForms.OfType<T>().FirstOrDefault());
 
@@ -128,9 +131,7 @@ namespace Tests
 
         public void Dispose()
         {
-            if (thread.IsAlive)
-                Do(() => root.Close());
-            thread.Join(10000);
+            Do(() => { foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToArray()) form.Close(); });
         }
     }
 }
