@@ -104,23 +104,57 @@ namespace Tests
 
         public T Find<T>() where T : Form => Call(() => Application.OpenForms.OfType<T>().FirstOrDefault());
 
+        private Form Dialog()
+        {
+            Form dialog = null;
+            Wait.Until(() => (dialog = Call(() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal))) != null, "no dialog opened");
+            return dialog;
+        }
+
+        private static void Press(Form dialog, string button) => All(dialog).OfType<Button>().Single(control => control.Text == button).PerformClick();
+
         /// <summary>
         /// Waits for an open message dialog, presses the named button on it, and returns the text
         /// it showed.
         /// </summary>
         public string Answer(string button)
         {
-            Form dialog = null;
-            Wait.Until(() => (dialog = Call(() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal))) != null, "no dialog opened");
+            Form dialog = Dialog();
             return (string)dialog.Invoke(new Func<string>(() =>
             {
-                Control[] controls = All(dialog).ToArray();
-                controls.OfType<Button>().Single(control => control.Text == button).PerformClick();
-                return controls.OfType<Label>().Single().Text;
+                string text = All(dialog).OfType<Label>().Single().Text;
+                Press(dialog, button);
+                return text;
             }));
         }
 
-        public bool DialogOpen => Call(() => Application.OpenForms.Cast<Form>().Any(form => form.Modal));
+        /// <summary>
+        /// Waits for the folder dialog, opens the tree down to the folder and presses OK, or
+        /// presses Cancel when no folder is given.
+        /// </summary>
+        public void ChooseFolder(string path)
+        {
+            Form dialog = Dialog();
+            dialog.Invoke(new Action(() =>
+            {
+                if (path == null)
+                {
+                    Press(dialog, "Cancel");
+                    return;
+                }
+                TreeView tree = All(dialog).OfType<TreeView>().Single();
+                TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(child => child.Tag.ToString() == "MyComputer://");
+                node.Expand();
+                node = node.Nodes.Cast<TreeNode>().First(child => child.Tag.ToString() == "/");
+                foreach (string name in path.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    node.Expand();
+                    node = node.Nodes.Cast<TreeNode>().Single(child => child.Text == name);
+                }
+                tree.SelectedNode = node;
+                Press(dialog, "OK");
+            }));
+        }
 
         private static IEnumerable<Control> All(Control parent) =>
             parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(All(child)));
