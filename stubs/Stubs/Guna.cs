@@ -4,7 +4,6 @@
 // keep a coloured face, and the message dialog shows a real modal window.
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Guna.UI2.WinForms
@@ -113,20 +112,20 @@ namespace Guna.UI2.WinForms
             DialogResult[] results = Buttons == MessageDialogButtons.YesNo
                 ? new[] { DialogResult.Yes, DialogResult.No }
                 : new[] { DialogResult.OK };
-            using (Form dialog = new Form { Text = caption ?? Caption, FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterScreen, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false })
+            using (Form dialog = new Form { Text = caption ?? Caption, FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterScreen, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false })
             {
-                FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, FlowDirection = FlowDirection.RightToLeft };
-                foreach (DialogResult result in results.Reverse())
-                    buttons.Controls.Add(new Button { Text = result.ToString(), DialogResult = result });
                 Icon icon = Icon == MessageDialogIcon.Error ? SystemIcons.Error : Icon == MessageDialogIcon.Warning ? SystemIcons.Warning
                     : Icon == MessageDialogIcon.Question ? SystemIcons.Question : Icon == MessageDialogIcon.Information ? SystemIcons.Information : null;
-                FlowLayoutPanel body = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, Padding = new Padding(10) };
                 if (icon != null)
-                    body.Controls.Add(new PictureBox { Image = icon.ToBitmap(), Size = icon.Size });
-                body.Controls.Add(new Label { Text = text, AutoSize = true, MaximumSize = new Size(600, 0) });
-                dialog.Controls.Add(body);
-                dialog.Controls.Add(buttons);
-                dialog.AcceptButton = (IButtonControl)buttons.Controls[buttons.Controls.Count - 1];
+                    dialog.Controls.Add(new PictureBox { Image = icon.ToBitmap(), Bounds = new Rectangle(12, 12, 32, 32) });
+                Label label = new Label { Text = text, AutoSize = true, MaximumSize = new Size(600, 0), Location = new Point(icon != null ? 56 : 12, 12) };
+                dialog.Controls.Add(label);
+                int width = Math.Max(label.Left + label.PreferredSize.Width + 12, 100 + 80 * results.Length);
+                int top = Math.Max(label.PreferredSize.Height, 32) + 24;
+                for (int i = 0; i < results.Length; i++)
+                    dialog.Controls.Add(new Button { Text = results[i].ToString(), DialogResult = results[i], Bounds = new Rectangle(width - 80 * (results.Length - i) - 7, top, 75, 25) });
+                dialog.ClientSize = new Size(width, top + 37);
+                dialog.AcceptButton = (IButtonControl)dialog.Controls[dialog.Controls.Count - results.Length];
                 return dialog.ShowDialog(Parent);
             }
         }
