@@ -36,6 +36,13 @@ namespace Tests
         private string[][] Rows() => ui.Call(() => Control<ListView>("Upgrades").Items.Cast<ListViewItem>()
             .Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(sub => sub.Text).ToArray()).ToArray());
 
+        private void FillClient()
+        {
+            Type("Client_CID", "CID-1");
+            Type("Client_Number", "ABC123");
+            Type("License", "LIC-9");
+        }
+
         private void AddUpgrade(string category, string modification)
         {
             Choose("Modifications", category);
@@ -64,13 +71,11 @@ namespace Tests
             Wait.Until(() => ui.Call(() => Control<TextBox>("Client_Number").AutoCompleteCustomSource.Count) == 3, "no plates");
             Assert.Equal(new[] { "ABC123", "XYZ789", "LMN456" }, ui.Call(() => Control<TextBox>("Client_Number").AutoCompleteCustomSource.Cast<string>().ToArray()));
         }
-    
+
         [Fact]
         public void Create_writes_the_counter_the_log_and_the_staff_entry_then_posts_the_webhook()
         {
-            Type("Client_CID", "CID-1");
-            Type("Client_Number", "ABC123");
-            Type("License", "LIC-9");
+            FillClient();
             AddUpgrade("Engine", "Stage 1");
             AddUpgrade("Service", "Repair Kit");
             Assert.Equal("mp", ClickAndAnswer("Create", "Yes"));
@@ -84,7 +89,7 @@ namespace Tests
             Assert.Contains("/webhooks/upgrades \"msCID-1mtABC123muLIC-9mvStage 1mq1000mrRepair Kitmq300mrmw1300mx1150my100200300mr\"", server.Lines);
             Assert.True(ui.Call(() => Field<Control>(ui.Find<Login>(), "Guna2ControlBox1").Enabled));
         }
-    
+
         [Fact]
         public void Choosing_a_category_loads_its_modifications_unless_the_probe_fails()
         {
@@ -144,9 +149,7 @@ namespace Tests
         [Fact]
         public void Clear_empties_the_client_fields_and_the_list()
         {
-            Type("Client_CID", "CID-1");
-            Type("Client_Number", "ABC123");
-            Type("License", "LIC-9");
+            FillClient();
             AddUpgrade("Brakes", "Race Brakes");
             Click("Clear");
             Assert.Equal(new[] { "", "", "", "0" }, new[] { "Client_CID", "Client_Number", "License", "Totalcost" }.Select(Text));
@@ -244,9 +247,7 @@ namespace Tests
             // Mono's ConfigurationManager does not reload settings, so Main is opened here as Login
             // opens it for a staff member with no CharacterName key.
             ui.Do(() => new Main("100200300", "http://127.0.0.1:18480/vnms", "http://127.0.0.1:18480/webhooks/sales", "http://127.0.0.1:18480/webhooks/upgrades", null, 0.15).Show());
-            Type("Client_CID", "CID-1");
-            Type("Client_Number", "ABC123");
-            Type("License", "LIC-9");
+            FillClient();
             AddUpgrade("Engine", "Stage 1");
             Assert.Equal("mp", ClickAndAnswer("Create", "Yes"));
             Assert.Equal("mz", ui.Answer("OK"));
