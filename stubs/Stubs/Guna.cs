@@ -8,10 +8,10 @@ using System.Windows.Forms;
 
 namespace Guna.UI2.WinForms
 {
-    public enum TabMenuOrientation { HorizontalTop, VerticalLeft }
+    public enum TabMenuOrientation { HorizontalTop }
     public enum MessageDialogButtons { OK, YesNo }
-    public enum MessageDialogIcon { None, Information, Question, Warning, Error }
-    public enum MessageDialogStyle { Default, Light, Dark }
+    public enum MessageDialogIcon { None, Warning, Error }
+    public enum MessageDialogStyle { Default, Dark }
 
     /// <summary>The colours and font of one state of a control (idle, hover, focused, disabled).</summary>
     public class ControlState
@@ -114,8 +114,7 @@ namespace Guna.UI2.WinForms
                 : new[] { DialogResult.OK };
             using (Form dialog = new Form { Text = caption ?? Caption, FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterScreen, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false })
             {
-                Icon icon = Icon == MessageDialogIcon.Error ? SystemIcons.Error : Icon == MessageDialogIcon.Warning ? SystemIcons.Warning
-                    : Icon == MessageDialogIcon.Question ? SystemIcons.Question : Icon == MessageDialogIcon.Information ? SystemIcons.Information : null;
+                Icon icon = Icon == MessageDialogIcon.Error ? SystemIcons.Error : Icon == MessageDialogIcon.Warning ? SystemIcons.Warning : null;
                 if (icon != null)
                     dialog.Controls.Add(new PictureBox { Image = icon.ToBitmap(), Bounds = new Rectangle(12, 12, 32, 32) });
                 Label label = new Label { Text = text, AutoSize = true, MaximumSize = new Size(600, 0), Location = new Point(icon != null ? 56 : 12, 12) };
