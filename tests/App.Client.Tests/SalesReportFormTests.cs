@@ -25,8 +25,7 @@ namespace Tests
 
         private void Pick(string picker, int month, int day) => ui.Do(() => Control<DateTimePicker>(picker).Value = new DateTime(2026, month, day));
 
-        private string[][] Rows(string list) => ui.Call(() => Control<ListView>(list).Items.Cast<ListViewItem>()
-            .Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(sub => sub.Text).ToArray()).ToArray());
+        private string[][] Rows(string list) => ui.Call(() => Ui.Rows(Control<ListView>(list)));
 
         private string[] Invoices(string list) => Rows(list).Select(row => row[0]).ToArray();
 

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
@@ -33,8 +34,7 @@ namespace Tests
             return ui.Answer(answer);
         }
 
-        private string[][] Rows() => ui.Call(() => Control<ListView>("Upgrades").Items.Cast<ListViewItem>()
-            .Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(sub => sub.Text).ToArray()).ToArray());
+        private string[][] Rows() => ui.Call(() => Ui.Rows(Control<ListView>("Upgrades")));
 
         private void FillClient()
         {
@@ -246,7 +246,8 @@ namespace Tests
             ui.Dispose();
             // Mono's ConfigurationManager does not reload settings, so Main is opened here as Login
             // opens it for a staff member with no CharacterName key.
-            ui.Do(() => new Main("100200300", "http://127.0.0.1:18480/vnms", "http://127.0.0.1:18480/webhooks/sales", "http://127.0.0.1:18480/webhooks/upgrades", null, 0.15).Show());
+            var settings = ConfigurationManager.AppSettings;
+            ui.Do(() => new Main(settings["Discordid"], settings["VNMSAPI"], settings["Salesbook"], settings["Upgradebook"], null, 0.15).Show());
             FillClient();
             AddUpgrade("Engine", "Stage 1");
             Assert.Equal("mp", ClickAndAnswer("Create", "Yes"));

@@ -159,6 +159,10 @@ namespace Tests
         private static IEnumerable<Control> All(Control parent) =>
             parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(All(child)));
 
+        /// <summary>The text of every cell of a list, row by row.</summary>
+        public static string[][] Rows(ListView list) => list.Items.Cast<ListViewItem>()
+            .Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(sub => sub.Text).ToArray()).ToArray();
+
         /// <summary>Reads one of a form's private controls or fields.</summary>
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
