@@ -61,17 +61,15 @@ namespace Tests
         }
 
         [Fact]
-        public void A_sales_picker_change_first_only_arms_then_reloads_and_bounds_the_other_picker()
+        public void A_sales_picker_change_reloads_from_the_first_and_bounds_the_other_picker()
         {
             ChooseWidgetFromMarch1To3();
             Pick("endDatePicker", 3, 5);
-            Assert.Equal(new[] { "INV-1", "INV-2" }, Invoices("salesListView"));
+            Assert.Equal(new[] { "INV-1", "INV-2", "INV-3" }, Invoices("salesListView"));
             Pick("endDatePicker", 4, 30);
             Assert.Equal(new[] { "INV-1", "INV-2", "INV-3", "INV-4" }, Invoices("salesListView"));
             Assert.Equal(new[] { "4", "42", "7", "70" }, new[] { "recordCountTextBox", "totalSoldTextBox", "totalReturnedTextBox", "profitTextBox" }.Select(Text));
             Assert.Equal(new DateTime(2026, 4, 30), ui.Call(() => Control<DateTimePicker>("startDatePicker").MaxDate));
-            Pick("startDatePicker", 3, 2);
-            Assert.Equal(4, Invoices("salesListView").Length);
             Pick("startDatePicker", 3, 4);
             Assert.Equal(new[] { "INV-3", "INV-4" }, Invoices("salesListView"));
             Assert.Equal(new DateTime(2026, 3, 4), ui.Call(() => Control<DateTimePicker>("endDatePicker").MinDate));
@@ -92,23 +90,22 @@ namespace Tests
         }
 
         [Fact]
-        public void A_branch_picker_change_first_only_arms_then_reloads_and_bounds_the_other_picker()
+        public void A_branch_picker_change_reloads_from_the_first_and_bounds_the_other_picker_and_a_branch_with_none_counts_0()
         {
             Pick("branchStartDatePicker", 3, 1);
             Pick("branchEndDatePicker", 3, 3);
             Choose("branchComboBox", "Widget");
-            Pick("branchEndDatePicker", 3, 5);
-            Assert.Equal(new[] { "B1", "B2" }, Invoices("branchListView"));
             Pick("branchEndDatePicker", 4, 30);
             Assert.Equal(new[] { "B1", "B2", "B3" }, Invoices("branchListView"));
             Assert.Equal("3", Text("branchCountTextBox"));
             Assert.Equal(530.5.ToString(), Text("branchAmountTextBox"));
             Assert.Equal(new DateTime(2026, 4, 30), ui.Call(() => Control<DateTimePicker>("branchStartDatePicker").MaxDate));
-            Pick("branchStartDatePicker", 3, 2);
-            Assert.Equal(3, Invoices("branchListView").Length);
             Pick("branchStartDatePicker", 3, 4);
             Assert.Equal(new[] { "B3" }, Invoices("branchListView"));
             Assert.Equal(new DateTime(2026, 3, 4), ui.Call(() => Control<DateTimePicker>("branchEndDatePicker").MinDate));
+            Choose("branchComboBox", "Gadget");
+            Assert.Empty(Invoices("branchListView"));
+            Assert.Equal(new[] { "0", "0" }, new[] { "branchCountTextBox", "branchAmountTextBox" }.Select(Text));
         }
 
         [Fact]

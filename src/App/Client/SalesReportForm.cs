@@ -26,14 +26,13 @@ namespace App.Client
         private int soldTotal;
         private int returnedTotal;
         /// <summary>
-        /// Each of these four flags starts at 0. The first ValueChanged on its picker, while a
-        /// selection exists, only sets it to 1 and returns without reloading. Every later change
-        /// reloads.
+        /// Each of these four flags starts at 1, so every ValueChanged on its picker, while a
+        /// selection exists, reloads. A flag at 0 would make the next change only set it to 1.
         /// </summary>
-        private int endDateArmed;
-        private int startDateArmed;
-        private int branchEndDateArmed;
-        private int branchStartDateArmed;
+        private int endDateArmed = 1;
+        private int startDateArmed = 1;
+        private int branchEndDateArmed = 1;
+        private int branchStartDateArmed = 1;
         private IFirebaseClient firebaseClient;
         private readonly IFirebaseConfig firebaseConfig = new FirebaseConfig 
         {
@@ -210,12 +209,9 @@ namespace App.Client
                             entry.Value.Text5, entry.Value.Text7
                         });
                         listView.Items.Add(item);
-                        // The count is refreshed inside the loop, so it only changes when at least
-                        // one record matches. If none match, it keeps the reset value set by the
-                        // date handlers.
-                        this.branchCountTextBox.Text = listView.Items.Count.ToString();
                     }
                 }
+                this.branchCountTextBox.Text = listView.Items.Count.ToString();
                 this.UpdateBranchAmount();
             } 
             finally 
