@@ -484,19 +484,19 @@ namespace RenteZa
         }
 
         /// <summary>
-        /// Time has to be set before the record is built, so getTime is awaited first. DoWork is
-        /// async void, so the worker counts as finished at the first await.
+        /// Time has to be set before the record is built, so getTime is waited for first. DoWork
+        /// waits for each call, so the worker counts as finished only when the job is done.
         /// </summary>
-        private async void Upgrade_DoWork(object sender, DoWorkEventArgs e)
+        private void Upgrade_DoWork(object sender, DoWorkEventArgs e)
         {
-            await getTime();
+            getTime().GetAwaiter().GetResult();
             try
             {
                 Transaction GetFirebase = new Transaction();
                 GetFirebase = Firebase.Get(a.m.pe()).ResultAs<Transaction>();
                 // The stored value is the last ID used. Incrementing it gives this record's ID: a
                 // stored 41 produces record 42.
-                total = Convert.ToInt32(GetFirebase.Transaction_ID);
+                int total = Convert.ToInt32(GetFirebase.Transaction_ID);
                 total = total + 1;
                 Logs Logs = new Logs()
                 {
@@ -517,10 +517,10 @@ namespace RenteZa
                 // The new ID is written back before the log entries are saved under that ID.
                 Transaction ToFirebase = new Transaction { Transaction_ID = total.ToString() };
 
-                await Firebase.SetAsync(a.m.pf(), ToFirebase);
-                await Firebase.SetAsync(a.m.pg() + CharacterName + a.m.ph() + total.ToString(), Logs);
+                Firebase.SetAsync(a.m.pf(), ToFirebase).GetAwaiter().GetResult();
+                Firebase.SetAsync(a.m.pg() + CharacterName + a.m.ph() + total.ToString(), Logs).GetAwaiter().GetResult();
                 // This per-character entry is overwritten on every job. It holds only the name.
-                await Firebase.SetAsync(a.m.pi() + CharacterName, Midboy_Logs);
+                Firebase.SetAsync(a.m.pi() + CharacterName, Midboy_Logs).GetAwaiter().GetResult();
 
                 Alert.Buttons = MessageDialogButtons.OK;
                 Alert.Show(a.m.pj());
@@ -532,9 +532,9 @@ namespace RenteZa
                 Alert.Show(exception.ToString());
             }
         }
-        private async void Sells_DoWork(object sender, DoWorkEventArgs e)
+        private void Sells_DoWork(object sender, DoWorkEventArgs e)
         {
-            await getTime();
+            getTime().GetAwaiter().GetResult();
             try
             {
                 // Reading the combo needs the UI thread, so the read is marshalled through Invoke.
@@ -542,7 +542,7 @@ namespace RenteZa
                 FirebaseResponse firebaseResponse = Firebase.Get(a.m.pk());
                 // Uses the same read-increment-write numbering as upgrades, but against the sales
                 // counter path.
-                total = Convert.ToInt32(firebaseResponse.ResultAs<Transaction>().Transaction_ID);
+                int total = Convert.ToInt32(firebaseResponse.ResultAs<Transaction>().Transaction_ID);
                 total = total + 1;
                 Sales_Logs Sales_Logs = new Sales_Logs()
                 {
@@ -562,10 +562,10 @@ namespace RenteZa
                 };
                 Transaction ToFirebase = new Transaction { Transaction_ID = total.ToString() };
 
-                await Firebase.SetAsync(a.m.pl(), ToFirebase);
-                await Firebase.SetAsync(a.m.pm() + CharacterName + a.m.ph() + total.ToString(), Sales_Logs);
+                Firebase.SetAsync(a.m.pl(), ToFirebase).GetAwaiter().GetResult();
+                Firebase.SetAsync(a.m.pm() + CharacterName + a.m.ph() + total.ToString(), Sales_Logs).GetAwaiter().GetResult();
                 // The same per-character entry that upgrades write, overwritten here as well.
-                await Firebase.SetAsync(a.m.pi() + CharacterName, Midboy_Logs);
+                Firebase.SetAsync(a.m.pi() + CharacterName, Midboy_Logs).GetAwaiter().GetResult();
 
                 Alert.Buttons = MessageDialogButtons.OK;
                 Alert.Show(a.m.pj());

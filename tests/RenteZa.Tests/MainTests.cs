@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Configuration;
 using System.Reflection;
 using System.Linq;
@@ -79,7 +80,7 @@ namespace Tests
             AddUpgrade("Engine", "Stage 1");
             AddUpgrade("Service", "Repair Kit");
             Assert.Equal("mp", ClickAndAnswer("Create", "Yes"));
-            Assert.Equal("pj", ui.Answer("OK"));
+            Assert.Equal("pj", ui.Answer("OK", () => Assert.True(Control<BackgroundWorker>("Upgrade").IsBusy)));
             Assert.Equal("{\"Transaction_ID\":\"42\"}", server.Get("Counters/Upgrades"));
             JObject log = JObject.Parse(server.Get("UpgradeLogs/Alex_Test/42"));
             Assert.Equal(new[] { "CID-1", "ABC123", "LIC-9", "1300", "1150", "Stage 1mq1000mrRepair Kitmq300mr", "42", "Alex_Test" },
@@ -87,7 +88,7 @@ namespace Tests
             AssertRecent((string)log["TimeStamp"]);
             Assert.Equal("Alex_Test", (string)JObject.Parse(server.Get("Staff/Alex_Test"))["UpgradedBy"]);
             Assert.Contains("/webhooks/upgrades \"msCID-1mtABC123muLIC-9mvStage 1mq1000mrRepair Kitmq300mrmw1300mx1150my100200300mr\"", server.Lines);
-            Assert.True(ui.Call(() => Field<Control>(ui.Find<Login>(), "Guna2ControlBox1").Enabled));
+            Wait.Until(() => ui.Call(() => Field<Control>(ui.Find<Login>(), "Guna2ControlBox1").Enabled), "the control box stays disabled");
         }
 
         [Fact]
@@ -190,7 +191,7 @@ namespace Tests
         {
             FillSale();
             Assert.Equal("mp", ClickAndAnswer("Accept_Log", "Yes"));
-            Assert.Equal("pj", ui.Answer("OK"));
+            Assert.Equal("pj", ui.Answer("OK", () => Assert.True(Control<BackgroundWorker>("Sells").IsBusy)));
             Assert.Equal("{\"Transaction_ID\":\"8\"}", server.Get("Counters/Sales"));
             JObject sale = JObject.Parse(server.Get("SalesLogs/Alex_Test/8"));
             Assert.Equal(new[] { "Banshee", "Ann", "CID-7", "555-0100", "60000", "XYZ789", "8", "Alex_Test" },
@@ -198,7 +199,7 @@ namespace Tests
             AssertRecent((string)sale["TimeStamp"]);
             Assert.Equal("Alex_Test", (string)JObject.Parse(server.Get("Staff/Alex_Test"))["UpgradedBy"]);
             Assert.Contains("/webhooks/sales \"nbAnnnc555-0100ndCID-7neBansheenf60000ngXYZ789nh100200300\"", server.Lines);
-            Assert.True(ui.Call(() => Control<Button>("Accept_Log").Enabled));
+            Wait.Until(() => ui.Call(() => Control<Button>("Accept_Log").Enabled), "Accept stays disabled");
         }
 
         [Fact]

@@ -114,16 +114,17 @@ namespace Tests
         private static void Press(Form dialog, string button) => All(dialog).OfType<Button>().Single(control => control.Text == button).PerformClick();
 
         /// <summary>
-        /// Waits for an open message dialog, presses the named button on it, and returns the text
-        /// it showed.
+        /// Waits for an open message dialog, runs the check while it is open, presses the named
+        /// button on it, and returns the text it showed.
         /// </summary>
-        public string Answer(string button)
+        public string Answer(string button, Action whileOpen = null)
         {
             Form dialog = Dialog();
             return (string)dialog.Invoke(new Func<string>(() =>
             {
                 string text = All(dialog).OfType<Label>().Single().Text;
-                Press(dialog, button);
+                try { whileOpen?.Invoke(); }
+                finally { Press(dialog, button); }
                 return text;
             }));
         }
