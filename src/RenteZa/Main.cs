@@ -200,10 +200,9 @@ namespace RenteZa
             }
         }
         /// <summary>
-        /// This is wired to the MModifications combo. It looks up the price under category +
-        /// separator + modification.
+        /// Looks up the price under category + separator + modification.
         /// </summary>
-        private void Modifications_SelectedIndexChanged(object sender, EventArgs e)
+        private void MModifications_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
@@ -263,7 +262,7 @@ namespace RenteZa
             }
         }
         /// <summary>
-        /// Setting SelectedIndex to 0 raises VehiclesB_SelectedIndexChanged, which reloads
+        /// Setting SelectedIndex to 0 raises Modifications_SelectedIndexChanged, which reloads
         /// MModifications. This throws if the category combo is empty.
         /// </summary>
         private void Clear_Click(object sender, EventArgs e)
@@ -338,10 +337,9 @@ namespace RenteZa
             License_Number.Text = a.m.hz();
         }
         /// <summary>
-        /// This is wired to the category combo. Each change reloads the modification list for the
-        /// chosen category.
+        /// Each change of the category reloads the modification list for the chosen category.
         /// </summary>
-        private void VehiclesB_SelectedIndexChanged(object sender, EventArgs e)
+        private void Modifications_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (Internetstatus() == true)
             {
@@ -458,11 +456,11 @@ namespace RenteZa
         /// Re-invokes itself on the UI thread when it is called from a worker thread. SelectedItem
         /// must not be null, or ToString throws.
         /// </summary>
-        private string GetComboBox1text()
+        private string GetVehiclesText()
         {
             if (Vehicles.InvokeRequired)
             {
-                return (string)Vehicles.Invoke(new Func<string>(GetComboBox1text));
+                return (string)Vehicles.Invoke(new Func<string>(GetVehiclesText));
             }
             return Vehicles.SelectedItem.ToString();
         }
@@ -538,7 +536,7 @@ namespace RenteZa
             try
             {
                 // Reading the combo needs the UI thread, so the read is marshalled through Invoke.
-                string combo2 = (string)Vehicles.Invoke(new Func<string>(GetComboBox1text));
+                string vehicleName = (string)Vehicles.Invoke(new Func<string>(GetVehiclesText));
                 FirebaseResponse firebaseResponse = Firebase.Get(a.m.pk());
                 // Uses the same read-increment-write numbering as upgrades, but against the sales
                 // counter path.
@@ -546,7 +544,7 @@ namespace RenteZa
                 total = total + 1;
                 Sales_Logs Sales_Logs = new Sales_Logs()
                 {
-                    VehicleName = combo2,
+                    VehicleName = vehicleName,
                     CustomerName = Customer_Name.Text,
                     CID = Customer_ID.Text,
                     CustomerNumber = Customer_Contact.Text,
@@ -582,14 +580,14 @@ namespace RenteZa
         /// Lets digits, one or more '.', and control keys such as Backspace through, and swallows
         /// everything else. Pasted text is not filtered here.
         /// </summary>
-        private void Sales_Paths_KeyPress(object sender, KeyPressEventArgs e)
+        private void ATotalCost_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
             {
                 e.Handled = true;
             }
         }
-        private void Upgrade_Paths_KeyPress(object sender, KeyPressEventArgs e)
+        private void Totalcost_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
             {
@@ -764,7 +762,7 @@ namespace RenteZa
             this.ATotalCost.SelectedText = a.m.hz();
             this.ATotalCost.Size = new Size(93, 36);
             this.ATotalCost.TabIndex = 85;
-            this.ATotalCost.KeyPress += new KeyPressEventHandler(this.Sales_Paths_KeyPress);
+            this.ATotalCost.KeyPress += new KeyPressEventHandler(this.ATotalCost_KeyPress);
             this.ATotalCost.Leave += new EventHandler(this.ATotalCost_Leave);
             // 
             // ATotalCost_Label
@@ -885,7 +883,7 @@ namespace RenteZa
             this.MModifications.Name = a.m.nz();
             this.MModifications.Size = new Size(212, 36);
             this.MModifications.TabIndex = 77;
-            this.MModifications.SelectedIndexChanged += new EventHandler(this.Modifications_SelectedIndexChanged);
+            this.MModifications.SelectedIndexChanged += new EventHandler(this.MModifications_SelectedIndexChanged);
             // 
             // Modifications
             // 
@@ -903,7 +901,7 @@ namespace RenteZa
             this.Modifications.Name = a.m.kx();
             this.Modifications.Size = new Size(212, 36);
             this.Modifications.TabIndex = 76;
-            this.Modifications.SelectedIndexChanged += new EventHandler(this.VehiclesB_SelectedIndexChanged);
+            this.Modifications.SelectedIndexChanged += new EventHandler(this.Modifications_SelectedIndexChanged);
             // 
             // Upgrades
             // 
@@ -977,7 +975,7 @@ namespace RenteZa
             this.Totalcost.SelectedText = a.m.hz();
             this.Totalcost.Size = new Size(93, 36);
             this.Totalcost.TabIndex = 71;
-            this.Totalcost.KeyPress += new KeyPressEventHandler(this.Upgrade_Paths_KeyPress);
+            this.Totalcost.KeyPress += new KeyPressEventHandler(this.Totalcost_KeyPress);
             this.Totalcost.Leave += new EventHandler(this.Totalcost_Leave);
             // 
             // License
