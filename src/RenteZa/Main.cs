@@ -128,14 +128,12 @@ namespace RenteZa
             {
                 RequestTimeResult result =
                     await new NtpClient(a.m.pc()).RequestTimeAsync();
-                DateTime DateTimeNow = DateTime.Now;
                 DateTime time = TimeZoneInfo.ConvertTimeFromUtc(result.NtpTime, TimeZoneInfo.FindSystemTimeZoneById(a.m.pd()));
                 Time = time.ToString(a.m.hy());
             }
             catch(Exception exception)
             {
-                DateTime DateTimeNow = DateTime.Now;
-                Time = DateTimeNow.ToString(a.m.hy());
+                Time = DateTime.Now.ToString(a.m.hy());
                 Alert.Buttons = MessageDialogButtons.OK;
                 Alert.Show(exception.ToString());
             }
@@ -207,8 +205,7 @@ namespace RenteZa
             try
             {
                 FirebaseResponse firebaseResponse = Firebase.Get(a.m.mj() + Modifications.Text + a.m.ib() + MModifications.Text);
-                GetCategory getCategory = new GetCategory();
-                getCategory = firebaseResponse.ResultAs<GetCategory>();
+                GetCategory getCategory = firebaseResponse.ResultAs<GetCategory>();
                 // A price that is not a whole number throws here. cur then keeps the previous
                 // selection's price, so a following Add would use that old price.
                 cur = int.Parse(getCategory.price);
@@ -302,9 +299,7 @@ namespace RenteZa
                                 text = a.m.hz();
                                 for (int i = 0; i <= Upgrades.Items.Count-1; i++)
                                 {
-                                    string mystring = Convert.ToString(Upgrades.Items[i].SubItems[1].Text);
-                                    string mystring2 = Convert.ToString(Upgrades.Items[i].SubItems[2].Text);
-                                    text = text + mystring.ToString() + a.m.mq() + mystring2.ToString() + a.m.mr();
+                                    text = text + Upgrades.Items[i].SubItems[1].Text + a.m.mq() + Upgrades.Items[i].SubItems[2].Text + a.m.mr();
                                 }
                                 // The chat post is sent right after the worker starts. It does not
                                 // wait for the database write to finish.
@@ -441,8 +436,7 @@ namespace RenteZa
             try
             {
                 FirebaseResponse firebaseResponse = Firebase.Get(a.m.nj() + Vehicles.Text);
-                GetCategory getCategory = new GetCategory();
-                getCategory = firebaseResponse.ResultAs<GetCategory>();
+                GetCategory getCategory = firebaseResponse.ResultAs<GetCategory>();
                 Vehicle_Price.Text = getCategory.price;
             }
             catch (Exception exception)
@@ -490,8 +484,7 @@ namespace RenteZa
             getTime().GetAwaiter().GetResult();
             try
             {
-                Transaction GetFirebase = new Transaction();
-                GetFirebase = Firebase.Get(a.m.pe()).ResultAs<Transaction>();
+                Transaction GetFirebase = Firebase.Get(a.m.pe()).ResultAs<Transaction>();
                 // The stored value is the last ID used. Incrementing it gives this record's ID: a
                 // stored 41 produces record 42.
                 int total = Convert.ToInt32(GetFirebase.Transaction_ID);
@@ -535,8 +528,9 @@ namespace RenteZa
             getTime().GetAwaiter().GetResult();
             try
             {
-                // Reading the combo needs the UI thread, so the read is marshalled through Invoke.
-                string vehicleName = (string)Vehicles.Invoke(new Func<string>(GetVehiclesText));
+                // Reading the combo needs the UI thread, so GetVehiclesText marshals the read
+                // through Invoke.
+                string vehicleName = GetVehiclesText();
                 FirebaseResponse firebaseResponse = Firebase.Get(a.m.pk());
                 // Uses the same read-increment-write numbering as upgrades, but against the sales
                 // counter path.
