@@ -144,11 +144,11 @@ namespace App.Client
         }
 
         /// <summary>
-        /// Sales overload. It filters on the sales-tab pickers and fills columns Text1 to Text8 in
-        /// order. This means subitem 3 is Text4 and subitem 4 is Text5, and UpdateSalesTotals reads
-        /// them by those indexes.
+        /// Filters on the sales-tab pickers and fills columns Text1 to Text8 in order. This means
+        /// subitem 3 is Text4 and subitem 4 is Text5, and UpdateSalesTotals reads them by those
+        /// indexes.
         /// </summary>
-        public void PopulateBranchList(Dictionary<string, ProfileRecord> records, ListView listView) 
+        public void PopulateSalesList(Dictionary<string, ProfileRecord> records, ListView listView) 
         {
             listView.BeginUpdate();
             try 
@@ -186,8 +186,8 @@ namespace App.Client
         }
 
         /// <summary>
-        /// Branch overload. It filters on the branch-tab pickers, and its column order differs from
-        /// the sales list: Text6 lands at subitem 5, which UpdateBranchAmount sums.
+        /// Filters on the branch-tab pickers. Its column order differs from the sales list: Text6
+        /// lands at subitem 5, which UpdateBranchAmount sums.
         /// </summary>
         public void PopulateBranchList(Dictionary<string, AccountRecord> records, ListView listView) 
         {
@@ -309,7 +309,7 @@ namespace App.Client
             {
                 Dictionary<string, ProfileRecord> records =
                     JsonConvert.DeserializeObject<Dictionary<string, ProfileRecord>>(this.firebaseClient.Get(path + Resources.StringTable.GetString9() + comboBox.Text).Body);
-                this.PopulateBranchList(records, this.salesListView);
+                this.PopulateSalesList(records, this.salesListView);
             } 
             catch (Exception ex) 
             {
